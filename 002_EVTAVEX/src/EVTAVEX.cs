@@ -401,6 +401,85 @@ namespace EVTAVEX {
         }
     }
 
+    internal sealed partial class IPDFQuickViewerEvents_EventProvider {
+        
+        event EVTAVEX.IPDFQuickViewerEvents_PrintStatusEventHandler EVTAVEX.IPDFQuickViewerEvents_Event.PrintStatus {
+            add {
+                this.add_PrintStatus(value);
+            }
+            remove {
+                this.remove_PrintStatus(value);
+            }
+        }
+        
+        event EVTAVEX.IPDFQuickViewerEvents_ProcessMouseEventHandler EVTAVEX.IPDFQuickViewerEvents_Event.ProcessMouse {
+            add {
+                this.add_ProcessMouse(value);
+            }
+            remove {
+                this.remove_ProcessMouse(value);
+            }
+        }
+        
+        event EVTAVEX.IPDFQuickViewerEvents_ProcessKeyboardEventHandler EVTAVEX.IPDFQuickViewerEvents_Event.ProcessKeyboard {
+            add {
+                this.add_ProcessKeyboard(value);
+            }
+            remove {
+                this.remove_ProcessKeyboard(value);
+            }
+        }
+        
+        event EVTAVEX.IPDFQuickViewerEvents_QueryPasswordEventHandler EVTAVEX.IPDFQuickViewerEvents_Event.QueryPassword {
+            add {
+                this.add_QueryPassword(value);
+            }
+            remove {
+                this.remove_QueryPassword(value);
+            }
+        }
+        
+        event EVTAVEX.IPDFQuickViewerEvents_FindStatusEventHandler EVTAVEX.IPDFQuickViewerEvents_Event.FindStatus {
+            add {
+                this.add_FindStatus(value);
+            }
+            remove {
+                this.remove_FindStatus(value);
+            }
+        }
+        
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, under the
+        /// same lock as the add and remove methods, leaving both fields null.
+        /// </summary>
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1)) {
+                        EVTAVEX.IPDFQuickViewerEvents_SinkHelper sinkHelper = ((EVTAVEX.IPDFQuickViewerEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("A5E1F65D-A3AF-4583-BADE-89A29E3E6159")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(EVTAVEX.CCacheManagerClass))]
+    public interface CCacheManager : EVTAVEX.ICacheManager {
+    }
+
     /// <summary>
     /// The method bodies are supplied by the COM runtime, not by managed code. Calls go through
     /// dispatch, so the DispId values, not the method names, must match the type library.
@@ -420,6 +499,12 @@ namespace EVTAVEX {
     }
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("777C25FD-E694-4732-BF08-62149B7ED84F")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(EVTAVEX.CFindManagerClass))]
+    public interface CFindManager : EVTAVEX.IFindManager {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("D35D6E23-D852-4CF7-BE47-D97DC1E4F0DC")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -435,6 +520,26 @@ namespace EVTAVEX {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.DispIdAttribute(6)]
         public virtual extern void Reset();
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("6B1E42B9-7D0C-4C5E-9A53-2E0F8C4B1D17")]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    public interface CInputManager {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("C3D2A6F4-58B1-4E7A-8F0D-91A4E6B7C258")]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    public interface CLayoutPreferences {
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("0BB2FC14-89E6-4346-A77A-FBE7928B44FE")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(EVTAVEX.CPrintManagerClass))]
+    public interface CPrintManager : EVTAVEX.IPrintManager {
     }
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -511,6 +616,136 @@ namespace EVTAVEX {
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
     public interface IPDFQuickViewer {
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        int ActivePage {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        double ZoomTo {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        EVTAVEX.PDF_ZOOM_MODE Zoom {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        EVTAVEX.PDF_DISPLAY_MODE PageDisplayMode {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        int SeparateCoverPage {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
+        EVTAVEX.PDF_ROTATION_ANGLE RotateView {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
+        EVTAVEX.PDF_TOOL ToolMode {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
+        int DrawOnTheFly {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(9)]
+        int HorzScrollPos {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(10)]
+        int VertScrollPos {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(11)]
+        int HorzScrollRange {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(12)]
+        int VertScrollRange {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(13)]
+        EVTAVEX.CPrintManager PrintManager {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(14)]
+        EVTAVEX.CFindManager FindManager {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+        EVTAVEX.CCacheManager CacheManager {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+        EVTAVEX.CLayoutPreferences Preferences {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+        string FilePath {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+        EVTAVEX.CInputManager InputManager {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get;
+        }
+        
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.DispIdAttribute(19)]
         void RefreshLayout();
@@ -555,9 +790,63 @@ namespace EVTAVEX {
         [global::System.Runtime.InteropServices.DispIdAttribute(28)]
         void NavigateLink(int Page, EVTAVEX.PDF_DEST_DISPLAY_MODE eDisplayMode, double dZoom, double dLeft, double dTop, double dRight, double dBottom);
         
+        [global::System.Runtime.InteropServices.DispIdAttribute(29)]
+        string AuthKey {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(30)]
+        EVTAVEX.PDF_WINDOW_BORDER_STYLE WindowBorderStyle {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(31)]
+        EVTAVEX.PDF_WINDOW_SCROLL_STYLE WindowScrollStyle {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.DispIdAttribute(32)]
         void ShowFileOpenDialog();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(33)]
+        string FileURL {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(34)]
+        int PagesCount {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(35)]
+        object FileStream {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(36)]
+        int ForceText {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
     }
 
     /// <summary>
@@ -591,6 +880,21 @@ namespace EVTAVEX {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.DispIdAttribute(5)]
         void FindStatus(uint uPage, ref bool bCancel);
+    }
+
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(EVTAVEX.IPDFQuickViewerEvents), typeof(EVTAVEX.IPDFQuickViewerEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IPDFQuickViewerEvents_Event {
+        event EVTAVEX.IPDFQuickViewerEvents_PrintStatusEventHandler PrintStatus;
+        
+        event EVTAVEX.IPDFQuickViewerEvents_ProcessMouseEventHandler ProcessMouse;
+        
+        event EVTAVEX.IPDFQuickViewerEvents_ProcessKeyboardEventHandler ProcessKeyboard;
+        
+        event EVTAVEX.IPDFQuickViewerEvents_QueryPasswordEventHandler QueryPassword;
+        
+        event EVTAVEX.IPDFQuickViewerEvents_FindStatusEventHandler FindStatus;
     }
 
     /// <summary>
@@ -637,6 +941,12 @@ namespace EVTAVEX {
         int GetSheetCount();
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("97A27774-6612-42BD-9345-2FF48FF3D86A")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(EVTAVEX.PDFQuickViewerClass))]
+    public interface PDFQuickViewer : EVTAVEX.IPDFQuickViewer, EVTAVEX.IPDFQuickViewerEvents_Event {
+    }
+
     /// <summary>
     /// Type library flag 34 combines can-create and control, which lets this class be created and
     /// hosted as a control.
@@ -647,6 +957,136 @@ namespace EVTAVEX {
     [global::System.Runtime.InteropServices.GuidAttribute("621111D3-0E3F-4AFF-91AC-D3C9086A3C58")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
     public class PDFQuickViewerClass : EVTAVEX.IPDFQuickViewer, EVTAVEX.PDFQuickViewer, EVTAVEX.IPDFQuickViewerEvents_Event {
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern int ActivePage {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern double ZoomTo {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern EVTAVEX.PDF_ZOOM_MODE Zoom {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern EVTAVEX.PDF_DISPLAY_MODE PageDisplayMode {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern int SeparateCoverPage {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern EVTAVEX.PDF_ROTATION_ANGLE RotateView {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual extern EVTAVEX.PDF_TOOL ToolMode {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual extern int DrawOnTheFly {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(9)]
+        public virtual extern int HorzScrollPos {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual extern int VertScrollPos {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(11)]
+        public virtual extern int HorzScrollRange {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(12)]
+        public virtual extern int VertScrollRange {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual extern EVTAVEX.CPrintManager PrintManager {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern EVTAVEX.CFindManager FindManager {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern EVTAVEX.CCacheManager CacheManager {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern EVTAVEX.CLayoutPreferences Preferences {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern string FilePath {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern EVTAVEX.CInputManager InputManager {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get;
+        }
+        
         /// <summary>
         /// The DispIds on this class must match those on IPDFQuickViewer, since calls are
         /// dispatched by id.
@@ -687,8 +1127,72 @@ namespace EVTAVEX {
         [global::System.Runtime.InteropServices.DispIdAttribute(28)]
         public virtual extern void NavigateLink(int Page, EVTAVEX.PDF_DEST_DISPLAY_MODE eDisplayMode, double dZoom, double dLeft, double dTop, double dRight, double dBottom);
         
+        [global::System.Runtime.InteropServices.DispIdAttribute(29)]
+        public virtual extern string AuthKey {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(30)]
+        public virtual extern EVTAVEX.PDF_WINDOW_BORDER_STYLE WindowBorderStyle {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(31)]
+        public virtual extern EVTAVEX.PDF_WINDOW_SCROLL_STYLE WindowScrollStyle {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.DispIdAttribute(32)]
         public virtual extern void ShowFileOpenDialog();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(33)]
+        public virtual extern string FileURL {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(34)]
+        public virtual extern int PagesCount {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(35)]
+        public virtual extern object FileStream {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(36)]
+        public virtual extern int ForceText {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+        
+        public virtual extern event EVTAVEX.IPDFQuickViewerEvents_PrintStatusEventHandler PrintStatus;
+        
+        public virtual extern event EVTAVEX.IPDFQuickViewerEvents_ProcessMouseEventHandler ProcessMouse;
+        
+        public virtual extern event EVTAVEX.IPDFQuickViewerEvents_ProcessKeyboardEventHandler ProcessKeyboard;
+        
+        public virtual extern event EVTAVEX.IPDFQuickViewerEvents_QueryPasswordEventHandler QueryPassword;
+        
+        public virtual extern event EVTAVEX.IPDFQuickViewerEvents_FindStatusEventHandler FindStatus;
     }
 }
