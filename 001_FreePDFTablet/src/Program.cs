@@ -8,7 +8,8 @@ namespace FreePDFTablet
 		[STAThread]
 		static void Main(string[] args)
 		{
-			Application.Run(new Form());
+			Application.EnableVisualStyles();
+			Application.Run(new MainForm(args));
 		}
 	}
 }
