@@ -376,7 +376,7 @@ namespace Stubs
             {
                 remove();
             }
-            catch (ArgumentException)
+            catch (ArgumentException e) when (e.GetType() == typeof(ArgumentException))
             {
             }
         }

@@ -138,9 +138,14 @@ namespace FreePDFTablet.Tests
                 viewer.FindManager.Find(0);
                 Assert.Equal(0, found);
 
+                // Added again after the release, twice: one removal takes one of the two.
+                events.PrintStatus += onPrint;
                 events.PrintStatus += onPrint;
                 viewer.PrintManager.Print("document");
-                Assert.Equal(6, printed);
+                Assert.Equal(9, printed);
+                events.PrintStatus -= onPrint;
+                viewer.PrintManager.Print("document");
+                Assert.Equal(12, printed);
             }
         }
     }
