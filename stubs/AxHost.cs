@@ -93,10 +93,7 @@ namespace System.Windows.Forms
         {
             public ClsidAttribute(string clsid)
             {
-                this.Value = clsid;
             }
-
-            public string Value { get; }
         }
 
         public class ConnectionPointCookie
