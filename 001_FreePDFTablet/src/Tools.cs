@@ -62,10 +62,12 @@ namespace FreePDFTablet
 			bool status = false;
 			try
 			{
-				FileStream stream = new FileStream(fileName, FileMode.Create, FileAccess.ReadWrite);
-				BinaryWriter writer = new BinaryWriter(stream);
-				writer.Write(buff);
-				writer.Close();
+				using (FileStream stream = new FileStream(fileName, FileMode.Create, FileAccess.ReadWrite))
+				{
+					BinaryWriter writer = new BinaryWriter(stream);
+					writer.Write(buff);
+					writer.Close();
+				}
 				status = true;
 			}
 			catch (Exception e)
