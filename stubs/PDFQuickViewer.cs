@@ -474,16 +474,15 @@ namespace Stubs
     internal sealed class PrintManager : CPrintManager
     {
         private readonly PDFQuickViewerControl viewer;
-        private string printerName;
 
         public PrintManager(PDFQuickViewerControl viewer)
         {
             this.viewer = viewer;
         }
 
+        // Prints nowhere, so the printer is not kept.
         public void SelectPrinter(string sPrinterName, ref byte pPrinterDevMode)
         {
-            this.printerName = sPrinterName;
         }
 
         public int Print(string szDocName)
