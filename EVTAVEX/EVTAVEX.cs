@@ -29,9 +29,9 @@ namespace EVTAVEX {
         /// The continue flag is passed by reference to the handler. Whatever it leaves there goes
         /// back to the viewer; with no handler the viewer's own value is returned unchanged.
         /// </summary>
-        public void PrintStatus(int a, int b, ref bool c) {
+        public void PrintStatus(int uSheet, int uTotalSheets, ref bool bContinue) {
             if ((this.m_PrintStatusDelegate != null)) {
-                this.m_PrintStatusDelegate(a, b, ref c);
+                this.m_PrintStatusDelegate(uSheet, uTotalSheets, ref bContinue);
             }
         }
         
@@ -39,9 +39,9 @@ namespace EVTAVEX {
         /// The processed flag is returned to the viewer. With no mouse handler it comes back
         /// exactly as the viewer sent it.
         /// </summary>
-        public void ProcessMouse(EVTAVEX.PDF_INPUT_EVENT a, int b, double c, double d, double e, double f, int g, EVTAVEX.PDF_ANNOTATION_TYPE h, ref bool i) {
+        public void ProcessMouse(EVTAVEX.PDF_INPUT_EVENT Event, int nFlags, double ScreenPosX, double ScreenPosY, double PagePosX, double PagePosY, int uPageIndex, EVTAVEX.PDF_ANNOTATION_TYPE HitObject, ref bool bProcessed) {
             if ((this.m_ProcessMouseDelegate != null)) {
-                this.m_ProcessMouseDelegate(a, b, c, d, e, f, g, h, ref i);
+                this.m_ProcessMouseDelegate(Event, nFlags, ScreenPosX, ScreenPosY, PagePosX, PagePosY, uPageIndex, HitObject, ref bProcessed);
             }
         }
         
@@ -49,9 +49,9 @@ namespace EVTAVEX {
         /// The processed flag is handed back the same way for keyboard input. Without a handler the
         /// value is untouched.
         /// </summary>
-        public void ProcessKeyboard(EVTAVEX.PDF_INPUT_EVENT a, int b, int c, int d, ref bool e) {
+        public void ProcessKeyboard(EVTAVEX.PDF_INPUT_EVENT Event, int nChar, int nRepCnt, int nFlags, ref bool bProcessed) {
             if ((this.m_ProcessKeyboardDelegate != null)) {
-                this.m_ProcessKeyboardDelegate(a, b, c, d, ref e);
+                this.m_ProcessKeyboardDelegate(Event, nChar, nRepCnt, nFlags, ref bProcessed);
             }
         }
         
@@ -59,9 +59,9 @@ namespace EVTAVEX {
         /// Both the password string and the cancel flag are passed by reference, so a handler can
         /// supply a password or cancel. Without a handler the viewer gets its own values back.
         /// </summary>
-        public void QueryPassword(ref string a, ref bool b) {
+        public void QueryPassword(ref string sPass, ref bool bCancel) {
             if ((this.m_QueryPasswordDelegate != null)) {
-                this.m_QueryPasswordDelegate(ref a, ref b);
+                this.m_QueryPasswordDelegate(ref sPass, ref bCancel);
             }
         }
         
@@ -69,9 +69,9 @@ namespace EVTAVEX {
         /// The cancel flag set by the handler is returned to the viewer. Without a handler it stays
         /// as sent.
         /// </summary>
-        public void FindStatus(uint a, ref bool b) {
+        public void FindStatus(uint uPage, ref bool bCancel) {
             if ((this.m_FindStatusDelegate != null)) {
-                this.m_FindStatusDelegate(a, ref b);
+                this.m_FindStatusDelegate(uPage, ref bCancel);
             }
         }
         
@@ -387,8 +387,8 @@ namespace EVTAVEX {
         /// IConnectionPointContainer fails here with InvalidCastException rather than at the first
         /// subscription.
         /// </summary>
-        public IPDFQuickViewerEvents_EventProvider(object obj0) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj0));
+        public IPDFQuickViewerEvents_EventProvider(object viewer) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(viewer));
         }
         
         /// <summary>
