@@ -99,33 +99,14 @@ namespace EVTAVEX {
         
         /// <summary>
         /// Asks the viewer's connection point container for the connection point of the event
-        /// interface. That interface is identified by the GUID built from these bytes. A fresh sink
-        /// list is created here, which is safe because Init runs only while the connection point is
-        /// null.
+        /// interface, identified by that interface's GUID. A fresh sink list is created here, which
+        /// is safe because Init runs only while the connection point is null.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            global::System.Guid tmp0 = new global::System.Guid(new byte[] {
-                        157,
-                        29,
-                        138,
-                        47,
-                        29,
-                        100,
-                        13,
-                        68,
-                        146,
-                        243,
-                        210,
-                        151,
-                        36,
-                        16,
-                        8,
-                        37});
+            global::System.Guid eventInterfaceId = typeof(EVTAVEX.IPDFQuickViewerEvents).GUID;
             // The connection point comes back through an out parameter as the ComTypes interface,
             // and is stored as the single point that all sinks advise on.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp0, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -147,12 +128,12 @@ namespace EVTAVEX {
                 // reaches a sink whose delegates are all null, and the sink ignores it. If Advise
                 // throws, the helper is never added to the list and the provider state is
                 // unchanged.
-                this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie is the only key the connection point accepts in Unadvise, so it must
                 // be kept with the helper that received it.
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_PrintStatusDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -210,10 +191,10 @@ namespace EVTAVEX {
                 }
                 EVTAVEX.IPDFQuickViewerEvents_SinkHelper sinkHelper = new EVTAVEX.IPDFQuickViewerEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_ProcessMouseDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -255,10 +236,10 @@ namespace EVTAVEX {
                 }
                 EVTAVEX.IPDFQuickViewerEvents_SinkHelper sinkHelper = new EVTAVEX.IPDFQuickViewerEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_ProcessKeyboardDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -300,10 +281,10 @@ namespace EVTAVEX {
                 }
                 EVTAVEX.IPDFQuickViewerEvents_SinkHelper sinkHelper = new EVTAVEX.IPDFQuickViewerEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_QueryPasswordDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -345,10 +326,10 @@ namespace EVTAVEX {
                 }
                 EVTAVEX.IPDFQuickViewerEvents_SinkHelper sinkHelper = new EVTAVEX.IPDFQuickViewerEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FindStatusDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
