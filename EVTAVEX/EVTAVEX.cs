@@ -468,7 +468,7 @@ namespace EVTAVEX {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("0272A5E6-2AC9-4069-8BAA-E81DD81A806B")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CCacheManagerClass : EVTAVEX.ICacheManager, EVTAVEX.CCacheManager {
         /// <summary>
         /// ClearCache is dispatched by DISPID 4, the same id declared on ICacheManager; the two
@@ -488,7 +488,7 @@ namespace EVTAVEX {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("D35D6E23-D852-4CF7-BE47-D97DC1E4F0DC")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CFindManagerClass : EVTAVEX.IFindManager, EVTAVEX.CFindManager {
         /// <summary>
         /// The flag is an int used as a COM boolean, where nonzero means true. The class DispIds
@@ -505,15 +505,15 @@ namespace EVTAVEX {
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("6B1E42B9-7D0C-4C5E-9A53-2E0F8C4B1D17")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface CInputManager {
     }
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("C3D2A6F4-58B1-4E7A-8F0D-91A4E6B7C258")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface CLayoutPreferences {
     }
 
@@ -526,7 +526,7 @@ namespace EVTAVEX {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("E7663532-C34A-47D1-879C-7A2D29EDCB9D")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CPrintManagerClass : EVTAVEX.IPrintManager, EVTAVEX.CPrintManager {
         /// <summary>
         /// The class DispIds 17 to 20 must match IPrintManager. The printer name is marshaled as a
@@ -557,13 +557,13 @@ namespace EVTAVEX {
     }
 
     /// <summary>
-    /// InterfaceType 2 makes this a dispatch-only interface, and type library flag 4096 marks it
-    /// dispatchable. Every call is made by DispId through IDispatch.
+    /// InterfaceIsIDispatch makes this a dispatch-only interface, and the FDispatchable type library
+    /// flag marks it dispatchable. Every call is made by DispId through IDispatch.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("A5E1F65D-A3AF-4583-BADE-89A29E3E6159")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICacheManager {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
@@ -576,8 +576,8 @@ namespace EVTAVEX {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("777C25FD-E694-4732-BF08-62149B7ED84F")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IFindManager {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.DispIdAttribute(5)]
@@ -589,13 +589,13 @@ namespace EVTAVEX {
     }
 
     /// <summary>
-    /// This is a dispatch-only interface. DispIds 26 and 29 to 31 are not declared here, so the ids
-    /// that are declared must not be renumbered to fill those gaps.
+    /// This is a dispatch-only interface. DispId 26 is not declared here, so the ids that are
+    /// declared must not be renumbered to fill that gap.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("97A27774-6612-42BD-9345-2FF48FF3D86A")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPDFQuickViewer {
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
         int ActivePage {
@@ -836,8 +836,8 @@ namespace EVTAVEX {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("2F8A1D9D-641D-440D-92F3-D29724100825")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPDFQuickViewerEvents {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -864,7 +864,7 @@ namespace EVTAVEX {
     }
 
     [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(EVTAVEX.IPDFQuickViewerEvents), typeof(EVTAVEX.IPDFQuickViewerEvents_EventProvider))]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface IPDFQuickViewerEvents_Event {
         event EVTAVEX.IPDFQuickViewerEvents_PrintStatusEventHandler PrintStatus;
@@ -901,8 +901,8 @@ namespace EVTAVEX {
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("0BB2FC14-89E6-4346-A77A-FBE7928B44FE")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPrintManager {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [global::System.Runtime.InteropServices.DispIdAttribute(17)]
@@ -929,14 +929,14 @@ namespace EVTAVEX {
     }
 
     /// <summary>
-    /// Type library flag 34 combines can-create and control, which lets this class be created and
+    /// The type library flags combine can-create and control, which lets this class be created and
     /// hosted as a control.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("EVTAVEX.IPDFQuickViewerEvents\0\0")]
     [global::System.Runtime.InteropServices.GuidAttribute("621111D3-0E3F-4AFF-91AC-D3C9086A3C58")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl))]
     public class PDFQuickViewerClass : EVTAVEX.IPDFQuickViewer, EVTAVEX.PDFQuickViewer, EVTAVEX.IPDFQuickViewerEvents_Event {
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
         public virtual extern int ActivePage {
