@@ -664,13 +664,13 @@ namespace AxEVTAVEX
             this.ocx.PrintDlg();
         }
 
-        public virtual void NavigateURL(string uRL)
+        public virtual void NavigateURL(string url)
         {
             if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("NavigateURL", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.NavigateURL(uRL);
+            this.ocx.NavigateURL(url);
         }
 
         /// <summary>
