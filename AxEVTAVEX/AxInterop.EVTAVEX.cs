@@ -1,6 +1,3 @@
-using System.Drawing.Design;
-using System.Windows.Forms;
-
 namespace AxEVTAVEX
 {
     /// <summary>

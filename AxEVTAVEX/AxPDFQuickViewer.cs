@@ -3,7 +3,6 @@ namespace AxEVTAVEX
     using EVTAVEX;
     using System;
     using System.ComponentModel;
-    using System.ComponentModel.Design;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
